@@ -1,4 +1,4 @@
-#:project ../src/C_/Profile.Core.Reports.Jasper
+#:project ../src/Profile.Core.Reports.Jasper
 using System;
 using Profile.Core.Reports.Jasper.Abstractions.Configuration;
 using Profile.Core.Reports.Jasper.Options;
